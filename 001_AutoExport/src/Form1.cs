@@ -4,6 +4,7 @@ using System.Net;
 using System.Net.Mail;
 using System.Data;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.IO;
 using System.Reflection;
@@ -45,7 +46,7 @@ namespace AutoExport
             svrIni = null;
             // The scheduler is created here but started only in Form1_Load, after the job is
             // scheduled.
-            m_scheduler = StdSchedulerFactory.GetDefaultScheduler();
+            m_scheduler = StdSchedulerFactory.GetDefaultScheduler().Result;
             // Starts unsignaled. SendReportsThreadProc sets it and btnSend_Click resets it.
             m_sendNowEvent = new EventWaitHandle(false, EventResetMode.ManualReset);
         }
@@ -894,14 +895,14 @@ namespace AutoExport
         /// <summary>
         /// Scheduled job that sends the reports of the form.
         /// </summary>
-        internal class SendReportJob : IInterruptableJob
+        internal class SendReportJob : IJob
         {
             /// <summary>
             /// Runs on a Quartz worker thread and returns as soon as SendReports posts itself to
             /// the UI thread; the reports are built on a separate Thread. Exceptions reach only the
             /// console.
             /// </summary>
-            public void Execute(IJobExecutionContext context)
+            public Task Execute(IJobExecutionContext context)
             {
                 try
                 {
@@ -912,6 +913,7 @@ namespace AutoExport
                 {
                     Console.WriteLine(ex);
                 }
+                return Task.CompletedTask;
             }
 
             public void Interrupt()

@@ -60,7 +60,6 @@ namespace EmailSetting {
             // 
             this.gbEmailSetting.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.gbEmailSetting.AutoSize = true;
             this.tableLayoutPanel1.SetColumnSpan(this.gbEmailSetting, 2);
             this.gbEmailSetting.Controls.Add(this.tableLayoutPanel2);
             this.gbEmailSetting.Location = new System.Drawing.Point(3, 3);
@@ -206,7 +205,6 @@ namespace EmailSetting {
             // 
             // gbSmtpAuthSetting
             // 
-            this.gbSmtpAuthSetting.AutoSize = true;
             this.gbSmtpAuthSetting.Controls.Add(this.tableLayoutPanel3);
             this.gbSmtpAuthSetting.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gbSmtpAuthSetting.Location = new System.Drawing.Point(3, 188);
@@ -293,7 +291,6 @@ namespace EmailSetting {
             // 
             // gbServerSetting
             // 
-            this.gbServerSetting.AutoSize = true;
             this.gbServerSetting.Controls.Add(this.tableLayoutPanel4);
             this.gbServerSetting.Location = new System.Drawing.Point(289, 188);
             this.gbServerSetting.Name = "gbServerSetting";
