@@ -373,9 +373,9 @@ namespace AutoExport
 
             ExportGroup eg = (ExportGroup)egListView.SelectedItems[0].Tag;
             string strEmails = tbReceiver.Text;
-            // Line breaks become semicolons. A blank line yields an empty entry such as
-            // "a@x;;b@y", which send_report skips.
-            eg.Receiver = strEmails.Replace("\r\n", ";");
+            // Line breaks, "\r\n" or Mono's "\n", become semicolons. A blank line yields an empty
+            // entry such as "a@x;;b@y", which send_report skips.
+            eg.Receiver = strEmails.Replace("\r\n", "\n").Replace("\n", ";");
         }
 
         private void comboDevGroup_SelectedIndexChanged(object sender, EventArgs e)

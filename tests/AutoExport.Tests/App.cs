@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
@@ -23,7 +24,7 @@ namespace AutoExport.Tests
     {
         public static readonly string Dir = Application.StartupPath;
         public static readonly string Out = AppDomain.CurrentDomain.BaseDirectory;
-        private static readonly string[] Laid = { "auto_export.ini", "GEO_DATACENTER.db3", "DataLanguage.xml", "Apache", "report_temp" };
+        private static readonly string[] Laid = { "auto_export.ini", "GEO_DATACENTER.db3", "DataLanguage.xml", "report_temp" };
 
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.OK;
@@ -71,13 +72,28 @@ namespace AutoExport.Tests
         }
 
         /// <summary>
+        /// One UI thread for every test, as the program has: Mono's WinForms posts
+        /// SynchronizationContext callbacks to the first thread that made a control.
+        /// </summary>
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        static App()
+        {
+            Thread ui = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+        }
+
+        /// <summary>
         /// Shows a new Form1, runs body with it on the UI thread, then closes it.
         /// </summary>
         public void Run(Action<Form1> body)
         {
             bool stop = false;
             Thread watcher = new Thread(() => { while (!stop) { Watch(); Thread.Sleep(50); } });
-            Thread ui = new Thread(() =>
+            ManualResetEvent done = new ManualResetEvent(false);
+            work.Add(() =>
             {
                 try
                 {
@@ -95,13 +111,12 @@ namespace AutoExport.Tests
                 {
                     Form.Close();
                     Form.Dispose();
+                    done.Set();
                 }
             });
-            ui.SetApartmentState(ApartmentState.STA);
             watcher.IsBackground = true;
             watcher.Start();
-            ui.Start();
-            bool ended = ui.Join(TimeSpan.FromSeconds(120));
+            bool ended = done.WaitOne(TimeSpan.FromSeconds(120));
             stop = true;
             Assert.True(ended, "the UI thread did not end");
             lock (errors)

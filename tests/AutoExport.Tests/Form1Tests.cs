@@ -65,7 +65,8 @@ namespace AutoExport.Tests
                     App.Get<ToolStripMenuItem>(f, "newExportTaskToolStripMenuItem").PerformClick();
                     App.Pump(() => App.Get<Panel>(f, "flowLayoutPanel1").Enabled);
                     App.Get<TextBox>(f, "tbExportGroupName").Text = "Weekly";
-                    App.Get<TextBox>(f, "tbReceiver").Text = "x@example.com\r\ny@example.com";
+                    // Mono's TextBox gives a typed line break as "\n".
+                    App.Get<TextBox>(f, "tbReceiver").Text = "x@example.com\ny@example.com";
                     ComboBox combo = App.Get<ComboBox>(f, "comboDevGroup");
                     combo.SelectedIndex = 1;
                     Box(f, 2).Checked = true;
