@@ -29,7 +29,6 @@ namespace AutoExport.Tests
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.OK;
         public Action<Form> OnDialog;
-        public Form1 Form;
         private readonly List<Exception> errors = new List<Exception>();
 
         public App(string ini)
@@ -92,16 +91,21 @@ namespace AutoExport.Tests
         {
             bool stop = false;
             Thread watcher = new Thread(() => { while (!stop) { Watch(); Thread.Sleep(50); } });
+            watcher.IsBackground = true;
             ManualResetEvent done = new ManualResetEvent(false);
             work.Add(() =>
             {
+                Form1 form = null;
                 try
                 {
-                    Form = new Form1();
-                    Form.Show();
-                    Pump(() => Form.Visible);
+                    form = new Form1();
+                    form.Show();
+                    Pump(() => form.Visible);
                     Application.DoEvents();
-                    body(Form);
+                    // Started once the UI thread has set up Mono's WinForms, so that the two
+                    // threads do not race to set it up.
+                    watcher.Start();
+                    body(form);
                 }
                 catch (Exception e)
                 {
@@ -109,13 +113,14 @@ namespace AutoExport.Tests
                 }
                 finally
                 {
-                    Form.Close();
-                    Form.Dispose();
+                    if (form != null)
+                    {
+                        form.Close();
+                        form.Dispose();
+                    }
                     done.Set();
                 }
             });
-            watcher.IsBackground = true;
-            watcher.Start();
             bool ended = done.WaitOne(TimeSpan.FromSeconds(120));
             stop = true;
             Assert.True(ended, "the UI thread did not end");
@@ -147,7 +152,14 @@ namespace AutoExport.Tests
                 {
                     continue;
                 }
-                f.BeginInvoke((MethodInvoker)(() => Handle(f)));
+                try
+                {
+                    f.BeginInvoke((MethodInvoker)(() => Handle(f)));
+                }
+                catch (Exception)
+                {
+                    seen.Remove(f);
+                }
             }
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -22,12 +23,12 @@ namespace AutoExport.Tests
         [Fact]
         public void StartListsGroupsAndFillsTheEditor()
         {
-            using (App app = new App(TwoGroups))
+            using (App app = new App(TwoGroups.Replace("export_group_count=2", "export_group_count=3") + "[ExportGroup3]\nname=Gone\nsrc_group=9\n"))
             {
                 app.Run(f =>
                 {
                     ListView list = App.Get<ListView>(f, "egListView");
-                    Assert.Equal(new[] { "Lobby", "Checkout" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+                    Assert.Equal(new[] { "Lobby", "Checkout", "Gone" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
                     Assert.Equal("Lobby", App.Get<TextBox>(f, "tbExportGroupName").Text);
                     Assert.Equal(new[] { "a@example.com", "b@example.com" }, App.Get<TextBox>(f, "tbReceiver").Lines);
                     ComboBox combo = App.Get<ComboBox>(f, "comboDevGroup");
@@ -48,8 +49,13 @@ namespace AutoExport.Tests
                     Assert.True(Box(f, 60).Checked && Box(f, 60).Enabled);
                     Assert.False(Box(f, 58).Checked);
                     Assert.False(Box(f, 1).Enabled);
+
+                    // A device group that is no longer in GROUP_INFO is reported and disables every box.
+                    list.Items[2].Selected = true;
+                    App.Pump(() => app.Messages.Count == 1);
+                    Assert.False(Box(f, 3).Enabled || Box(f, 60).Enabled);
                 });
-                Assert.Empty(app.Messages);
+                Assert.Equal(new[] { "The group id not exist!" }, app.Messages);
             }
         }
 
@@ -140,7 +146,7 @@ namespace AutoExport.Tests
                 // The labels and messages come from DataLanguage.xml beside the exe.
                 string lang = File.ReadAllText(Path.Combine(App.Dir, "DataLanguage.xml"));
                 File.WriteAllText(Path.Combine(App.Dir, "DataLanguage.xml"), lang.Replace(">SMTP Server:<", ">Outgoing server:<"));
-                string refusal = System.Xml.Linq.XDocument.Parse(lang).Descendants("String").Single(e => (string)e.Attribute("id") == "IDS_PLZ_INPUT_SETTING").Value;
+                Func<string, string> text = ids => System.Xml.Linq.XDocument.Parse(lang).Descendants("String").Single(e => (string)e.Attribute("id") == ids).Value;
                 int dialogs = 0;
                 app.OnDialog = dlg =>
                 {
@@ -152,6 +158,9 @@ namespace AutoExport.Tests
                         Assert.Equal(new object[] { "127.0.0.1", (ushort)2525, "exporter@example.com", true, "me", "secret", false },
                             new object[] { p.smtpServer, p.port, p.mailFrom, p.enableAuth, p.mailAccount, p.mailPassword, p.useSSL });
                         App.Get<TextBox>(ctl, "tbSmtpServer").Text = "";
+                        App.Get<Button>(dlg, "btnOK").PerformClick();
+                        App.Get<TextBox>(ctl, "tbSmtpServer").Text = "mail.example.com";
+                        App.Get<TextBox>(ctl, "tbPort").Text = "99999";
                         App.Get<Button>(dlg, "btnOK").PerformClick();
                         Assert.True(dlg.Visible);
                         App.Get<Button>(dlg, "btnCancel").PerformClick();
@@ -171,7 +180,7 @@ namespace AutoExport.Tests
                     Assert.Equal("127.0.0.1", App.Ini("SMTP", "server"));
                     smtp.PerformClick();
                 });
-                Assert.Equal(new[] { refusal }, app.Messages);
+                Assert.Equal(new[] { text("IDS_PLZ_INPUT_SETTING"), text("IDS_INVALID_PORT_RANGE") }, app.Messages);
                 Assert.Equal(new[] { "mail.example.com", "2526", "0", "1" },
                     new[] { App.Ini("SMTP", "server"), App.Ini("SMTP", "port"), App.Ini("SMTP", "enable_auth"), App.Ini("SMTP", "use_ssl") });
             }
