@@ -64,7 +64,8 @@ namespace AutoExport.Tests
                 app.Run(f =>
                 {
                     IScheduler scheduler = StdSchedulerFactory.GetDefaultScheduler().Result;
-                    scheduler.TriggerJob(new JobKey("SendReport", "SendReportGroup")).Wait();
+                    // Not waited for: the UI thread must not block on a scheduler task while it pumps.
+                    scheduler.TriggerJob(new JobKey("SendReport", "SendReportGroup"));
                     App.Pump(() => servers.Mail.Length == 1);
                 });
                 Assert.Contains(Day + "_Lobby_3.pdf", servers.Mail[0]);
