@@ -3,7 +3,7 @@
 
 Usage: webreport.py EXE_FOLDER
 
-Listens on 127.0.0.1 on the port of the first "Listen N" line of EXE_FOLDER/Apache/conf/httpd.conf.
+Listens on 127.0.0.1 on the port of the first "Listen [address:]N" line of EXE_FOLDER/Apache/conf/httpd.conf.
 GET /App/Emailcsv.php and /App/Emailpdf.php write FILENAME + ".csv" and FILENAME + ".pdf" before
 answering, as AutoExport expects; their content is made from DATEVALUE, GROUPID with its GROUP_NAME
 from EXE_FOLDER/GEO_DATACENTER.db3, GRAPHTYPE and GROUPTYPE. Any other path gets 404.
@@ -23,9 +23,9 @@ EXE_FOLDER = os.path.abspath(sys.argv[1] if len(sys.argv) > 1 else '.')
 def listen_port():
     with open(os.path.join(EXE_FOLDER, 'Apache', 'conf', 'httpd.conf')) as conf:
         for line in conf:
-            m = re.match(r'\s*Listen\s*([0-9]+)', line)
+            m = re.match(r'\s*Listen\s+(\S*:)?([0-9]+)', line)
             if m:
-                return int(m.group(1))
+                return int(m.group(2))
     raise SystemExit('no Listen line in httpd.conf')
 
 

@@ -465,8 +465,9 @@ namespace AutoExport
         }
 
         /// <summary>
-        /// Reads the port from the first line of Apache's httpd.conf matching "Listen
-        /// &lt;digits&gt;", so "Listen 8080" gives 8080. Returns 80 when the file cannot be opened,
+        /// Reads the port from the first line of Apache's httpd.conf starting with "Listen
+        /// [address:]&lt;digits&gt;", so "Listen 8080" and "Listen 127.0.0.1:8080" give 8080 and a
+        /// commented-out "#Listen" line is passed over. Returns 80 when the file cannot be opened,
         /// no line matches, or the number does not fit UInt16 (for example 70000).
         /// </summary>
         private uint getWebPort()
@@ -487,7 +488,7 @@ namespace AutoExport
 
 
             string line;
-            Regex reg = new Regex(@"[\s]*Listen[\s]*(?<PORT>[0-9]+)");
+            Regex reg = new Regex(@"^[\s]*Listen[\s]+([^\s]*:)?(?<PORT>[0-9]+)");
             try
             {
                 while ((line = sr.ReadLine()) != null)

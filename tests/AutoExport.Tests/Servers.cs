@@ -15,19 +15,20 @@ namespace AutoExport.Tests
     internal sealed class Servers : IDisposable
     {
         public readonly int SmtpPort = FreePort();
+        public readonly int WebPort = FreePort();
         public readonly string Maildir = Path.Combine(Path.GetTempPath(), "autoexport-mail-" + Guid.NewGuid().ToString("N"));
         private readonly Process smtp;
         private readonly Process web;
 
         public Servers(bool webService = true)
         {
-            int webPort = FreePort();
             Directory.CreateDirectory(Path.Combine(App.Dir, "Apache", "conf"));
-            File.WriteAllText(Path.Combine(App.Dir, "Apache", "conf", "httpd.conf"), "Listen " + webPort + "\n");
+            // As in a usual httpd.conf, a commented-out Listen line comes first.
+            File.WriteAllText(Path.Combine(App.Dir, "Apache", "conf", "httpd.conf"), "#Listen 12.34.56.78:80\nListen " + WebPort + "\n");
             smtp = Start("-m aiosmtpd -n -l 127.0.0.1:" + SmtpPort + " -c aiosmtpd.handlers.Mailbox " + Maildir, SmtpPort);
             if (webService)
             {
-                web = Start(Path.Combine(App.Out, "stubs", "webreport.py") + " " + App.Dir, webPort);
+                web = Start(Path.Combine(App.Out, "stubs", "webreport.py") + " " + App.Dir, WebPort);
             }
         }
 
