@@ -814,12 +814,12 @@ namespace AutoExport
 
         private void btnSend_Click(object sender, EventArgs e)
         {
+            // A scheduled run leaves m_sendNowEvent signaled, so it is reset before this run. The
+            // dialog gets it, and the worker sets it when every group is done.
+            m_sendNowEvent.Reset();
             SendReports();
-            // The dialog gets m_sendNowEvent, which the worker sets when every group is done.
-            // Reset readies it for the next run.
             DlgDoModal dlg = new DlgDoModal("Exporting", "Exporting now...", m_sendNowEvent);
             dlg.ShowDialog();
-            m_sendNowEvent.Reset();
         }
 
         private void Form1_Resize(object sender, EventArgs e)

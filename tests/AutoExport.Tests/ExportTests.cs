@@ -67,6 +67,11 @@ namespace AutoExport.Tests
                     // Not waited for: the UI thread must not block on a scheduler task while it pumps.
                     scheduler.TriggerJob(new JobKey("SendReport", "SendReportGroup"));
                     App.Pump(() => servers.Mail.Length == 1);
+                    // Send now after a scheduled run, with the service slow to answer: its
+                    // dialog stays until the export is done.
+                    servers.PauseWebService(500);
+                    App.Get<Button>(f, "btnSend").PerformClick();
+                    Assert.Equal(2, servers.Mail.Length);
                 });
                 Assert.Contains(Day + "_Lobby_3.pdf", servers.Mail[0]);
             }

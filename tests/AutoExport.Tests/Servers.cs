@@ -44,6 +44,19 @@ namespace AutoExport.Tests
             }
         }
 
+        /// <summary>
+        /// Stops the web service process, and lets it go on after the given milliseconds.
+        /// </summary>
+        public void PauseWebService(int milliseconds)
+        {
+            Process.Start("kill", "-STOP " + web.Id).WaitForExit();
+            new Thread(() =>
+            {
+                Thread.Sleep(milliseconds);
+                Process.Start("kill", "-CONT " + web.Id).WaitForExit();
+            }) { IsBackground = true }.Start();
+        }
+
         private static int FreePort()
         {
             TcpListener l = new TcpListener(IPAddress.Loopback, 0);
