@@ -639,8 +639,17 @@ namespace AutoExport
                     }
                     // Overwrite is on, so a second run for the same day replaces earlier copies.
                     // Folder copies are made before mailing, so they remain even when the mail
-                    // fails.
-                    System.IO.File.Copy(csv_filename, dstdir + Path.GetFileName(csv_filename), true);
+                    // fails. A failed copy, such as of a file the service did not write, ends this
+                    // group's export like a failed request.
+                    try
+                    {
+                        System.IO.File.Copy(csv_filename, dstdir + Path.GetFileName(csv_filename), true);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        MessageBox.Show("Copy To Export Folder Fail." + ex.Message);
+                        return;
+                    }
                 }
 
                 string pdf_export_url = "";
@@ -652,13 +661,30 @@ namespace AutoExport
                 {
                     pdf_export_url = string.Format(@"http://127.0.0.1:{4}/App/Emailpdf.php?DATEVALUE={0}&GROUPID={1}&FILENAME={2}&GRAPHTYPE={3}&GROUPTYPE=3", Uri.EscapeDataString(teday_str), Uri.EscapeDataString(eg.SrcGroup), Uri.EscapeDataString(export_filename), i.ToString(), this.getWebPort());
                 }
-                web_client.DownloadString(pdf_export_url);
+                try
+                {
+                    web_client.DownloadString(pdf_export_url);
+                }
+                catch (WebException)
+                {
+                    MessageBox.Show("Export report fail");
+                    MessageBox.Show("Make sure your the Web Service of WebReport is enabled", "Error", MessageBoxButtons.OK);
+                    return;
+                }
                 string pdf_filename = export_filename + ".pdf";
                 attach_filename_list.Add(pdf_filename);
                 /* Save exported pdf file to export folder directly. */
                 if (copy_to_folder)
                 {
-                    System.IO.File.Copy(pdf_filename, dstdir + Path.GetFileName(pdf_filename), true);
+                    try
+                    {
+                        System.IO.File.Copy(pdf_filename, dstdir + Path.GetFileName(pdf_filename), true);
+                    }
+                    catch (System.Exception ex)
+                    {
+                        MessageBox.Show("Copy To Export Folder Fail." + ex.Message);
+                        return;
+                    }
                 }
             }
 

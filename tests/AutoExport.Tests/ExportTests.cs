@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Threading;
 using System.Windows.Forms;
 using Quartz;
 using Quartz.Impl;
@@ -87,6 +89,44 @@ namespace AutoExport.Tests
                 Assert.Equal("Export report fail", app.Messages.First());
                 Assert.Empty(servers.Mail);
             }
+        }
+
+        [Fact]
+        public void AReportTheServiceFailsOrDoesNotWriteEndsTheGroupWithAMessage()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "autoexport-" + Guid.NewGuid().ToString("N"));
+            using (Servers servers = new Servers(webService: false))
+            using (HttpListener web = new HttpListener())
+            {
+                // Writes no file, and fails every PDF request.
+                web.Prefixes.Add("http://127.0.0.1:" + servers.WebPort + "/");
+                web.Start();
+                new Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                        {
+                            HttpListenerContext c = web.GetContext();
+                            c.Response.StatusCode = c.Request.Url.AbsolutePath == "/App/Emailpdf.php" ? 500 : 200;
+                            c.Response.Close();
+                        }
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }) { IsBackground = true }.Start();
+                foreach (string copy in new[] { "enable_export_to_folder=1\nexport_folder=" + folder + "\n", "" })
+                {
+                    using (App app = new App(Ini(servers, Lobby + copy)))
+                    {
+                        app.Run(f => App.Get<Button>(f, "btnSend").PerformClick());
+                        Assert.StartsWith(copy == "" ? "Export report fail" : "Copy To Export Folder Fail.", app.Messages.First());
+                    }
+                }
+                Assert.Empty(servers.Mail);
+            }
+            Directory.Delete(folder, true);
         }
 
         [Fact]
