@@ -711,11 +711,12 @@ namespace AutoExport
 
             // Catch order matters here. SmtpFailedRecipientsException derives from SmtpException,
             // so its catch must come first.
+            MailMessage mail_msg = null;
             try
             {
                 if (eg.Receiver != "")
                 {
-                    MailMessage mail_msg = new MailMessage();
+                    mail_msg = new MailMessage();
                     mail_msg.Subject = string.Format("CYLAREX-WebReport Auto Export({0})", teday_str);
                     mail_msg.Body = "This is CYLAREX Web Report Auto Export Mail Message";
                     mail_msg.From = new MailAddress(smtp_addr_from);
@@ -769,6 +770,13 @@ namespace AutoExport
             }
             finally
             {
+                // A message that was not sent still holds its attachments' files open.
+                if (mail_msg != null)
+                {
+                    mail_msg.Attachments.Dispose();
+                    mail_msg.Dispose();
+                }
+                smtp_client.Dispose();
                 try
                 {
                     // Runs whether or not mail was sent, and a failed delete is ignored. Each
