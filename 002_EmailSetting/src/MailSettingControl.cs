@@ -109,9 +109,10 @@ namespace EmailSetting
             if(setting.enableAuth)
                 client.Credentials = new System.Net.NetworkCredential(setting.mailAccount, setting.mailPassword);
             if (setting.useSSL) client.EnableSsl = true;
+            System.Net.Mail.MailMessage mail = null;
             try
             {
-                System.Net.Mail.MailMessage mail = new System.Net.Mail.MailMessage();
+                mail = new System.Net.Mail.MailMessage();
 
                 mail.Subject = setting.mailSubject;
                 mail.Body = "This is CYLAREX Web Report Auto Export Mail Testing Message";
@@ -127,7 +128,8 @@ namespace EmailSetting
                 // can be pending at a time.
                 tbTestMail.Enabled = false;
                 this.Cursor = Cursors.WaitCursor;
-                client.SendAsync(mail, null);
+                // The message rides along as the token, so client_SendCompleted can dispose it.
+                client.SendAsync(mail, mail);
             }
             catch (System.Net.Mail.SmtpFailedRecipientsException ex)
             {
@@ -137,22 +139,29 @@ namespace EmailSetting
                     System.Windows.Forms.MessageBox.Show(ex.Message);
                     System.Windows.Forms.MessageBox.Show(ex.InnerExceptions[i].FailedRecipient);
                 }
-                // Each catch re-enables the button and resets the cursor, since SendCompleted
-                // never runs once an exception escapes before or from SendAsync.
+                // Each catch re-enables the button, resets the cursor and disposes the client and
+                // message, since SendCompleted never runs once an exception escapes before or from
+                // SendAsync.
                 tbTestMail.Enabled = true;
                 this.Cursor = Cursors.Default;
+                client.Dispose();
+                if (mail != null) mail.Dispose();
             }
             catch (System.Net.Mail.SmtpException ex)
             {
                 MessageBox.Show(ex.Message);
                 tbTestMail.Enabled = true;
                 this.Cursor = Cursors.Default;
+                client.Dispose();
+                if (mail != null) mail.Dispose();
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
                 tbTestMail.Enabled = true;
                 this.Cursor = Cursors.Default;
+                client.Dispose();
+                if (mail != null) mail.Dispose();
             }
         }
 
@@ -168,6 +177,8 @@ namespace EmailSetting
             }
             tbTestMail.Enabled = true;
             this.Cursor = Cursors.Default;
+            ((System.Net.Mail.SmtpClient)sender).Dispose();
+            ((System.Net.Mail.MailMessage)e.UserState).Dispose();
         }
 
         /// <summary>
