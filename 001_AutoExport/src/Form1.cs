@@ -86,17 +86,21 @@ namespace AutoExport
             sqlCmd = new SQLiteCommand("select * from GROUP_INFO", sqlCon);
             sqldr = sqlCmd.ExecuteReader();
 
-            m_device_group_list.Clear();
-            comboDevGroup.Items.Clear();
-            while (sqldr.Read() == true)
+            // An export running on its worker thread looks groups up under this lock.
+            lock (m_device_group_list)
             {
-                DeviceGroup grp = new DeviceGroup();
-                grp.Id = sqldr["GROUP_ID"].ToString();
-                grp.Name = sqldr["GROUP_NAME"].ToString();
-                // A null GROUP_TYPE becomes 0, which the editor treats as a people-count group.
-                grp.GroupType = sqldr["GROUP_TYPE"] == System.DBNull.Value ? 0 : int.Parse(sqldr["GROUP_TYPE"].ToString());
-                m_device_group_list.Add(grp);
-                comboDevGroup.Items.Add(grp);
+                m_device_group_list.Clear();
+                comboDevGroup.Items.Clear();
+                while (sqldr.Read() == true)
+                {
+                    DeviceGroup grp = new DeviceGroup();
+                    grp.Id = sqldr["GROUP_ID"].ToString();
+                    grp.Name = sqldr["GROUP_NAME"].ToString();
+                    // A null GROUP_TYPE becomes 0, which the editor treats as a people-count group.
+                    grp.GroupType = sqldr["GROUP_TYPE"] == System.DBNull.Value ? 0 : int.Parse(sqldr["GROUP_TYPE"].ToString());
+                    m_device_group_list.Add(grp);
+                    comboDevGroup.Items.Add(grp);
+                }
             }
 
             sqldr.Close();
@@ -569,13 +573,17 @@ namespace AutoExport
                 }
 
                 DeviceGroup dg = null;
-                for (int j = 0; j < comboDevGroup.Items.Count; j++)
+                // The lock keeps reload_device_group_list from refilling the list meanwhile.
+                lock (m_device_group_list)
                 {
-                    DeviceGroup _dg = (DeviceGroup)comboDevGroup.Items[j];
-                    if (_dg.Id == eg.SrcGroup)
+                    for (int j = 0; j < comboDevGroup.Items.Count; j++)
                     {
-                        dg = _dg;
-                        break;
+                        DeviceGroup _dg = (DeviceGroup)comboDevGroup.Items[j];
+                        if (_dg.Id == eg.SrcGroup)
+                        {
+                            dg = _dg;
+                            break;
+                        }
                     }
                 }
                 if (dg == null)
