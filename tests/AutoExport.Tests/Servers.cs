@@ -45,15 +45,16 @@ namespace AutoExport.Tests
         }
 
         /// <summary>
-        /// Stops the web service process, and lets it go on after the given milliseconds.
+        /// Stops the web service process, and lets it go on after the given milliseconds. The
+        /// shell's own kill is used, as procps may be missing.
         /// </summary>
         public void PauseWebService(int milliseconds)
         {
-            Process.Start("kill", "-STOP " + web.Id).WaitForExit();
+            Process.Start("/bin/sh", "-c \"kill -STOP " + web.Id + "\"").WaitForExit();
             new Thread(() =>
             {
                 Thread.Sleep(milliseconds);
-                Process.Start("kill", "-CONT " + web.Id).WaitForExit();
+                Process.Start("/bin/sh", "-c \"kill -CONT " + web.Id + "\"").WaitForExit();
             }) { IsBackground = true }.Start();
         }
 
