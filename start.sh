@@ -2,11 +2,11 @@
 # Starts AutoExport under Mono, with the stand-in web report service (stubs/webreport.py) and a
 # real SMTP server (aiosmtpd) on this machine. Lays GEO_DATACENTER.db3 and Apache/conf/httpd.conf
 # from stubs/ beside the exe when they are missing. Received mail lands in the maildir
-# 001_AutoExport/bin/Debug/net48/mailbox/new.
+# AutoExport/bin/Debug/net48/mailbox/new.
 set -e
 cd "$(dirname "$0")"
-dotnet build 001_AutoExport/AutoExport.csproj -v q -nologo
-out=001_AutoExport/bin/Debug/net48
+dotnet build AutoExport/AutoExport.csproj -v q -nologo
+out=AutoExport/bin/Debug/net48
 if [ ! -f "$out/GEO_DATACENTER.db3" ]; then
     /usr/bin/python3 -c 'import sqlite3, sys; sqlite3.connect(sys.argv[1]).executescript(open(sys.argv[2]).read())' \
         "$out/GEO_DATACENTER.db3" stubs/GEO_DATACENTER.sql
