@@ -33,7 +33,7 @@ namespace EmailSetting {
             this.tbFrom = new System.Windows.Forms.TextBox();
             this.tbTo = new System.Windows.Forms.TextBox();
             this.tbSubject = new System.Windows.Forms.TextBox();
-            this.tbTestMail = new System.Windows.Forms.Button();
+            this.btnTestMail = new System.Windows.Forms.Button();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.gbSmtpAuthSetting = new System.Windows.Forms.GroupBox();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
@@ -83,7 +83,7 @@ namespace EmailSetting {
             this.tableLayoutPanel2.Controls.Add(this.tbFrom, 1, 1);
             this.tableLayoutPanel2.Controls.Add(this.tbTo, 1, 2);
             this.tableLayoutPanel2.Controls.Add(this.tbSubject, 1, 3);
-            this.tableLayoutPanel2.Controls.Add(this.tbTestMail, 1, 4);
+            this.tableLayoutPanel2.Controls.Add(this.btnTestMail, 1, 4);
             this.tableLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel2.Location = new System.Drawing.Point(3, 21);
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
@@ -173,17 +173,17 @@ namespace EmailSetting {
             this.tbSubject.Size = new System.Drawing.Size(368, 25);
             this.tbSubject.TabIndex = 7;
             // 
-            // tbTestMail
+            // btnTestMail
             // 
-            this.tbTestMail.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.tbTestMail.AutoSize = true;
-            this.tbTestMail.Location = new System.Drawing.Point(352, 127);
-            this.tbTestMail.Name = "tbTestMail";
-            this.tbTestMail.Size = new System.Drawing.Size(123, 25);
-            this.tbTestMail.TabIndex = 8;
-            this.tbTestMail.Text = "Test Mail Account";
-            this.tbTestMail.UseVisualStyleBackColor = true;
-            this.tbTestMail.Click += new System.EventHandler(this.tbTestMail_Click);
+            this.btnTestMail.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnTestMail.AutoSize = true;
+            this.btnTestMail.Location = new System.Drawing.Point(352, 127);
+            this.btnTestMail.Name = "btnTestMail";
+            this.btnTestMail.Size = new System.Drawing.Size(123, 25);
+            this.btnTestMail.TabIndex = 8;
+            this.btnTestMail.Text = "Test Mail Account";
+            this.btnTestMail.UseVisualStyleBackColor = true;
+            this.btnTestMail.Click += new System.EventHandler(this.btnTestMail_Click);
             // 
             // tableLayoutPanel1
             // 
@@ -389,7 +389,7 @@ namespace EmailSetting {
         private System.Windows.Forms.TextBox tbFrom;
         private System.Windows.Forms.TextBox tbTo;
         private System.Windows.Forms.TextBox tbSubject;
-        private System.Windows.Forms.Button tbTestMail;
+        private System.Windows.Forms.Button btnTestMail;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.GroupBox gbSmtpAuthSetting;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;

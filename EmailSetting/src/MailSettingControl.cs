@@ -60,7 +60,7 @@ namespace EmailSetting
                 new LANG_CONTROL_MAP(this.lbFrom, "IDS_EMAIL_FROM"),
                 new LANG_CONTROL_MAP(this.lbTo, "IDS_EMAIL_TO"),
                 new LANG_CONTROL_MAP(this.lbSubject, "IDS_EMAIL_SUBJECT"),
-                new LANG_CONTROL_MAP(this.tbTestMail, "IDS_TEST_EMAIL_ACCOUNT"),
+                new LANG_CONTROL_MAP(this.btnTestMail, "IDS_TEST_EMAIL_ACCOUNT"),
                 new LANG_CONTROL_MAP(this.gbEmailSetting, "IDS_EMAIL_SETTING"),
                 new LANG_CONTROL_MAP(this.gbSmtpAuthSetting, "IDS_SMTP_AUTH_SETTING"),
                 new LANG_CONTROL_MAP(this.cbEnableSmtpAuth, "IDS_ENABLE_SMTP_AUTH"),
@@ -100,7 +100,7 @@ namespace EmailSetting
             tbAuthPassword.Enabled = cbEnableSmtpAuth.Checked;
         }
 
-        private void tbTestMail_Click(object sender, EventArgs e)
+        private void btnTestMail_Click(object sender, EventArgs e)
         {
             if (!CheckField()) return;
             MailSettingControlParameter setting = Settings;
@@ -126,7 +126,7 @@ namespace EmailSetting
                 client.SendCompleted += new System.Net.Mail.SendCompletedEventHandler(client_SendCompleted);
                 // The button stays disabled until client_SendCompleted runs, so only one test send
                 // can be pending at a time.
-                tbTestMail.Enabled = false;
+                btnTestMail.Enabled = false;
                 this.Cursor = Cursors.WaitCursor;
                 // The message rides along as the token, so client_SendCompleted can dispose it.
                 client.SendAsync(mail, mail);
@@ -142,7 +142,7 @@ namespace EmailSetting
                 // Each catch re-enables the button, resets the cursor and disposes the client and
                 // message, since SendCompleted never runs once an exception escapes before or from
                 // SendAsync.
-                tbTestMail.Enabled = true;
+                btnTestMail.Enabled = true;
                 this.Cursor = Cursors.Default;
                 client.Dispose();
                 if (mail != null) mail.Dispose();
@@ -150,7 +150,7 @@ namespace EmailSetting
             catch (System.Net.Mail.SmtpException ex)
             {
                 MessageBox.Show(ex.Message);
-                tbTestMail.Enabled = true;
+                btnTestMail.Enabled = true;
                 this.Cursor = Cursors.Default;
                 client.Dispose();
                 if (mail != null) mail.Dispose();
@@ -158,7 +158,7 @@ namespace EmailSetting
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                tbTestMail.Enabled = true;
+                btnTestMail.Enabled = true;
                 this.Cursor = Cursors.Default;
                 client.Dispose();
                 if (mail != null) mail.Dispose();
@@ -175,7 +175,7 @@ namespace EmailSetting
             {
                 MessageBox.Show(m_lang.GetStringFromXML("IDS_SEND_TEST_MAIL_SUCCESS"), m_lang.GetStringFromXML("IDS_SUCCESS"));
             }
-            tbTestMail.Enabled = true;
+            btnTestMail.Enabled = true;
             this.Cursor = Cursors.Default;
             ((System.Net.Mail.SmtpClient)sender).Dispose();
             ((System.Net.Mail.MailMessage)e.UserState).Dispose();

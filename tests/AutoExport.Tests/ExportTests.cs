@@ -138,7 +138,7 @@ namespace AutoExport.Tests
                 app.OnDialog = dlg =>
                 {
                     EmailSetting.MailSettingControl ctl = App.Get<EmailSetting.MailSettingControl>(dlg, "mailSettingControl1");
-                    Button test = App.Get<Button>(ctl, "tbTestMail");
+                    Button test = App.Get<Button>(ctl, "btnTestMail");
                     App.Get<TextBox>(ctl, "tbSubject").Text = "Hello from the test";
                     test.PerformClick();
                     App.Get<TextBox>(ctl, "tbTo").Text = "t@example.com";
