@@ -673,7 +673,7 @@ namespace AutoExport
             this.cbReport12.TabIndex = 2;
             this.cbReport12.Text = "Stay Percentage per hour";
             this.cbReport12.UseVisualStyleBackColor = true;
-            this.cbReport12.CheckedChanged += new System.EventHandler(this.checkBox12_CheckedChanged);
+            this.cbReport12.CheckedChanged += new System.EventHandler(this.cbReport12_CheckedChanged);
             // 
             // tabPage4
             // 

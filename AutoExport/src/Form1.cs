@@ -311,7 +311,7 @@ namespace AutoExport
             }
         }
 
-        private void checkBox12_CheckedChanged(object sender, EventArgs e)
+        private void cbReport12_CheckedChanged(object sender, EventArgs e)
         {
         }
 
@@ -532,7 +532,7 @@ namespace AutoExport
             // name prefix.
             DateTime yesterday = DateTime.Now;
             yesterday = yesterday.Subtract(new TimeSpan(24, 0, 0));
-            string teday_str = string.Concat(yesterday.Year.ToString(), "-", yesterday.Month.ToString(), "-", yesterday.Day.ToString());
+            string yesterday_str = string.Concat(yesterday.Year.ToString(), "-", yesterday.Month.ToString(), "-", yesterday.Day.ToString());
             WebClient web_client = new WebClient();            
             string temp_dir_name = Application.StartupPath + "\\report_temp";            
             Directory.CreateDirectory(temp_dir_name);
@@ -607,20 +607,20 @@ namespace AutoExport
                 string export_filename = "";
                 if (i <= PEOPLE_COUNT_MAX_GRAPH_IDX)
                 {
-                    export_filename = string.Format("{0}\\{1}_{2}_{3}", temp_dir_name, teday_str, eg.Name, i);
+                    export_filename = string.Format("{0}\\{1}_{2}_{3}", temp_dir_name, yesterday_str, eg.Name, i);
                 }
                 else
                 {
-                    export_filename = string.Format("{0}\\{1}_{2}_{3}", temp_dir_name, teday_str, eg.Name, i);
+                    export_filename = string.Format("{0}\\{1}_{2}_{3}", temp_dir_name, yesterday_str, eg.Name, i);
                 }
                 string export_url = "";
                 if (i <= PEOPLE_COUNT_MAX_GRAPH_IDX)
                 {
-                    export_url = string.Format(@"http://127.0.0.1:{4}/App/Emailcsv.php?DATEVALUE={0}&GROUPID={1}&FILENAME={2}&GRAPHTYPE={3}", Uri.EscapeDataString(teday_str), Uri.EscapeDataString(eg.SrcGroup), Uri.EscapeDataString(export_filename), i.ToString(), this.getWebPort());
+                    export_url = string.Format(@"http://127.0.0.1:{4}/App/Emailcsv.php?DATEVALUE={0}&GROUPID={1}&FILENAME={2}&GRAPHTYPE={3}", Uri.EscapeDataString(yesterday_str), Uri.EscapeDataString(eg.SrcGroup), Uri.EscapeDataString(export_filename), i.ToString(), this.getWebPort());
                 }
                 else
                 {
-                    export_url = string.Format(@"http://127.0.0.1:{4}/App/Emailcsv.php?DATEVALUE={0}&GROUPID={1}&FILENAME={2}&GRAPHTYPE={3}&GROUPTYPE=3", Uri.EscapeDataString(teday_str), Uri.EscapeDataString(eg.SrcGroup), Uri.EscapeDataString(export_filename), i.ToString(), this.getWebPort());
+                    export_url = string.Format(@"http://127.0.0.1:{4}/App/Emailcsv.php?DATEVALUE={0}&GROUPID={1}&FILENAME={2}&GRAPHTYPE={3}&GROUPTYPE=3", Uri.EscapeDataString(yesterday_str), Uri.EscapeDataString(eg.SrcGroup), Uri.EscapeDataString(export_filename), i.ToString(), this.getWebPort());
                 }
                 try
                 {
@@ -663,11 +663,11 @@ namespace AutoExport
                 string pdf_export_url = "";
                 if (i <= PEOPLE_COUNT_MAX_GRAPH_IDX)
                 {
-                    pdf_export_url = string.Format(@"http://127.0.0.1:{4}/App/Emailpdf.php?DATEVALUE={0}&GROUPID={1}&FILENAME={2}&GRAPHTYPE={3}", Uri.EscapeDataString(teday_str), Uri.EscapeDataString(eg.SrcGroup), Uri.EscapeDataString(export_filename), i.ToString(), this.getWebPort());
+                    pdf_export_url = string.Format(@"http://127.0.0.1:{4}/App/Emailpdf.php?DATEVALUE={0}&GROUPID={1}&FILENAME={2}&GRAPHTYPE={3}", Uri.EscapeDataString(yesterday_str), Uri.EscapeDataString(eg.SrcGroup), Uri.EscapeDataString(export_filename), i.ToString(), this.getWebPort());
                 }
                 else
                 {
-                    pdf_export_url = string.Format(@"http://127.0.0.1:{4}/App/Emailpdf.php?DATEVALUE={0}&GROUPID={1}&FILENAME={2}&GRAPHTYPE={3}&GROUPTYPE=3", Uri.EscapeDataString(teday_str), Uri.EscapeDataString(eg.SrcGroup), Uri.EscapeDataString(export_filename), i.ToString(), this.getWebPort());
+                    pdf_export_url = string.Format(@"http://127.0.0.1:{4}/App/Emailpdf.php?DATEVALUE={0}&GROUPID={1}&FILENAME={2}&GRAPHTYPE={3}&GROUPTYPE=3", Uri.EscapeDataString(yesterday_str), Uri.EscapeDataString(eg.SrcGroup), Uri.EscapeDataString(export_filename), i.ToString(), this.getWebPort());
                 }
                 try
                 {
@@ -725,7 +725,7 @@ namespace AutoExport
                 if (eg.Receiver != "")
                 {
                     mail_msg = new MailMessage();
-                    mail_msg.Subject = string.Format("CYLAREX-WebReport Auto Export({0})", teday_str);
+                    mail_msg.Subject = string.Format("CYLAREX-WebReport Auto Export({0})", yesterday_str);
                     mail_msg.Body = "This is CYLAREX Web Report Auto Export Mail Message";
                     mail_msg.From = new MailAddress(smtp_addr_from);
                     // Both comma and semicolon separate addresses, and empty entries are skipped.
