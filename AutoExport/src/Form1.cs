@@ -69,9 +69,7 @@ namespace AutoExport
             {
                 return null;
             }
-            CheckBox box = (CheckBox)fi.GetValue(this);
-
-            return box;
+            return (CheckBox)fi.GetValue(this);
         }
 
         private void reload_device_group_list()
@@ -177,8 +175,7 @@ namespace AutoExport
                 egListView.SelectedIndices.Add(0);
             }
 
-            SendReportJob job = new SendReportJob();
-            JobDetailImpl jobDetail = new JobDetailImpl("SendReport", "SendReportGroup", job.GetType());
+            JobDetailImpl jobDetail = new JobDetailImpl("SendReport", "SendReportGroup", typeof(SendReportJob));
             // The job receives the form itself, and SendReports marshals back to the UI thread.
             jobDetail.JobDataMap["frm"] = this;
             CronTriggerImpl trigger = new CronTriggerImpl("SendReport", "SendReportGroup", string.Format(CRON_FORMAT, m_export_hour));
@@ -224,8 +221,7 @@ namespace AutoExport
                 // ScheduleJob rejects a key that is still stored. The job is not durable, so
                 // removing its only trigger removes the job too.
                 m_scheduler.UnscheduleJob(m_trigger_key);
-                SendReportJob job = new SendReportJob();
-                JobDetailImpl jobDetail = new JobDetailImpl("SendReport", "SendReportGroup", job.GetType());
+                JobDetailImpl jobDetail = new JobDetailImpl("SendReport", "SendReportGroup", typeof(SendReportJob));
                 jobDetail.JobDataMap["frm"] = this;
                 CronTriggerImpl trigger = new CronTriggerImpl("SendReport", "SendReportGroup", string.Format(CRON_FORMAT, m_export_hour));
                 m_scheduler.ScheduleJob(jobDetail, trigger);
@@ -271,8 +267,7 @@ namespace AutoExport
             // loops below disable every report box.
             if (devGroup == null)
             {
-                string strMsg = string.Format("The group id not exist!");
-                MessageBox.Show(strMsg, "Warning", MessageBoxButtons.OK);
+                MessageBox.Show("The group id not exist!", "Warning", MessageBoxButtons.OK);
             }
 
             for (int i = PEOPLE_COUNT_MIN_GRAPH_IDX; i <= PEOPLE_COUNT_MAX_GRAPH_IDX; i++)
@@ -329,7 +324,6 @@ namespace AutoExport
             // clearing a bit twice gives the same mask, so a repeated event leaves it unchanged.
             if (idx <= PEOPLE_COUNT_MAX_GRAPH_IDX)
             {
-                uint mask = eg.ReportMaskCSV;
                 if (checkbox.Checked == true)
                 {
                     eg.ReportMaskCSV |= (1u << (idx - 1));
@@ -341,7 +335,6 @@ namespace AutoExport
             }
             else
             {
-                uint mask = eg.PosReportMaskCSV;
                 if (checkbox.Checked == true)
                 {
                     eg.PosReportMaskCSV |= (1u << (idx - POS_COUNT_MIN_GRAPH_IDX));
@@ -763,7 +756,6 @@ namespace AutoExport
             {
                 for (int i = 0; i < ex.InnerExceptions.Length; i++)
                 {
-                    SmtpStatusCode status = ex.InnerExceptions[i].StatusCode;
                     MessageBox.Show(ex.Message);
                     MessageBox.Show(ex.InnerExceptions[i].FailedRecipient);
                 }

@@ -104,7 +104,7 @@ namespace EmailSetting
         {
             if (!CheckField()) return;
             MailSettingControlParameter setting = Settings;
-            System.Net.Mail.SmtpClient client = new System.Net.Mail.SmtpClient(setting.smtpServer, (int)setting.port);
+            System.Net.Mail.SmtpClient client = new System.Net.Mail.SmtpClient(setting.smtpServer, setting.port);
             
             if(setting.enableAuth)
                 client.Credentials = new System.Net.NetworkCredential(setting.mailAccount, setting.mailPassword);
@@ -135,7 +135,6 @@ namespace EmailSetting
             {
                 for (int i = 0; i < ex.InnerExceptions.Length; i++)
                 {
-                    System.Net.Mail.SmtpStatusCode status = ex.InnerExceptions[i].StatusCode;
                     System.Windows.Forms.MessageBox.Show(ex.Message);
                     System.Windows.Forms.MessageBox.Show(ex.InnerExceptions[i].FailedRecipient);
                 }
