@@ -275,7 +275,7 @@ namespace AutoExport
                 CheckBox cbReport = this.GetReportBox("cbReport" + i);
                 if (cbReport != null)
                 {
-                    if ((eg.ReportMaskCSV & (1 << (i-1))) != 0)
+                    if ((eg.ReportMaskCSV & (1 << (i - PEOPLE_COUNT_MIN_GRAPH_IDX))) != 0)
                     {
                         cbReport.Checked = true;
                     }
@@ -326,11 +326,11 @@ namespace AutoExport
             {
                 if (checkbox.Checked == true)
                 {
-                    eg.ReportMaskCSV |= (1u << (idx - 1));
+                    eg.ReportMaskCSV |= (1u << (idx - PEOPLE_COUNT_MIN_GRAPH_IDX));
                 }
                 else
                 {
-                    eg.ReportMaskCSV &= ~(1u << (idx - 1));
+                    eg.ReportMaskCSV &= ~(1u << (idx - PEOPLE_COUNT_MIN_GRAPH_IDX));
                 }
             }
             else
@@ -556,7 +556,7 @@ namespace AutoExport
                 {
                     continue;
                 }
-                else if (i <= PEOPLE_COUNT_MAX_GRAPH_IDX && (eg.ReportMaskCSV & (1 << (i - 1))) == 0)
+                else if (i <= PEOPLE_COUNT_MAX_GRAPH_IDX && (eg.ReportMaskCSV & (1 << (i - PEOPLE_COUNT_MIN_GRAPH_IDX))) == 0)
                 {
                     continue;
                 }
